@@ -123,7 +123,7 @@ namespace MezaMachineMain.GUI
                 this.NumericUpDownYear.ValueChanged += this.NumericUpDownYear_ValueChanged;
                 this.NumericUpDownMonth.ValueChanged += this.NumericUpDownMonth_ValueChanged;
 
-                if (this.parameter == MEZA_MACHINE_PARAMETER.TOP)
+                if (this.parameter == MEZA_MACHINE_PARAMETER.none)
                 {
                     // 未通知のアラームを通知
                     List<ALARM> notifyData = Tool.GetNotNotifyAlarmAll(true, true);
@@ -351,7 +351,7 @@ namespace MezaMachineMain.GUI
 
             switch (this.parameter)
             {
-                case MEZA_MACHINE_PARAMETER.NOTIFY_NEG:
+                case MEZA_MACHINE_PARAMETER.can_not_notify:
                     // ネガティブアラーム通知タイミング
                     List<ALARM> notifyData = Tool.GetNotNotifyAlarmAll(true, false);
                     if (notifyData.Count > 0)
@@ -370,19 +370,19 @@ namespace MezaMachineMain.GUI
                     }
                     break;
 
-                case MEZA_MACHINE_PARAMETER.PC_SHUTDOWN:
+                case MEZA_MACHINE_PARAMETER.alarm:
                     // パソコンシャットダウンアラーム待機
                     this.waitTimerAlarm = true;
                     this.TimerAlarm.Enabled = true;
                     break;
 
-                case MEZA_MACHINE_PARAMETER.PC_BOOT_LIGHT_NEG:
+                case MEZA_MACHINE_PARAMETER.notify_diary:
                     // パソコン起動アラーム(ライト)
                     this.TimerNotifyDiary.Enabled = true;
                     this.TimerAlarm.Enabled = true;
                     break;
 
-                case MEZA_MACHINE_PARAMETER.PC_BOOT_DIARY:
+                case MEZA_MACHINE_PARAMETER.show_diary:
                     // パソコン起動アラーム(日記)
                     this.TimerAlarm.Enabled = true;
                     // The diary form receives today's date at midnight, with the time part
@@ -555,7 +555,7 @@ namespace MezaMachineMain.GUI
                         if (MessageBox.Show(Dialog, "今日あった出来事をメモしておきませんか？" + Environment.NewLine + "「はい」をクリックすると日記画面を表示します。", "メザマシーンからのお知らせ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             // 日記画面を表示
-                            this.parameter = MEZA_MACHINE_PARAMETER.PC_BOOT_DIARY;
+                            this.parameter = MEZA_MACHINE_PARAMETER.show_diary;
                             this.TimerNextWindow.Interval = 1;
                             this.TimerNextWindow.Enabled = true;
                         }

@@ -117,7 +117,7 @@ namespace MezaMachineMain.GUI
             try
             {
                 // アラームはここで指定しておく
-                this.ComboBox目覚まし選択.SelectedIndex = (int)音区分.ALERM;
+                this.ComboBox目覚まし選択.SelectedIndex = (int)音区分.アラーム;
                 this.ComboBoxアラーム音選択.SelectedIndex = 0;
 
                 // 繰り返し指定かによって変える
@@ -181,17 +181,17 @@ namespace MezaMachineMain.GUI
                     this.ComboBox目覚まし選択.SelectedIndex = this.nowAlarmData.音区分;
                     switch ((音区分)this.nowAlarmData.音区分)
                     {
-                        case 音区分.ALERM:
+                        case 音区分.アラーム:
                             // The sound list is a drop-down list, so setting Text selects the item
                             // whose name matches the stored value.
                             this.ComboBoxアラーム音選択.Text = this.nowAlarmData.音ファイル;
                             break;
 
-                        case 音区分.MUSIC:
+                        case 音区分.音楽:
                             this.TextBoxMusicFile.Text = this.nowAlarmData.音ファイル;
                             break;
 
-                        case 音区分.MOVIE:
+                        case 音区分.動画:
                             this.TextBoxMovieFile.Text = this.nowAlarmData.音ファイル;
                             this.CheckBox動画全画面.Checked = this.nowAlarmData.動画を全画面表示;
                             break;
@@ -350,13 +350,13 @@ namespace MezaMachineMain.GUI
                 bool playTest = true;
                 switch ((音区分)alarm.音区分)
                 {
-                    case 音区分.ALERM:
+                    case 音区分.アラーム:
 
                         // アラームテスト
                         alarm.音ファイル = this.ComboBoxアラーム音選択.Text;
                         break;
 
-                    case 音区分.MUSIC:
+                    case 音区分.音楽:
 
                         // ミュージック
                         if (this.ExistsMusicFile(this.TextBoxMusicFile.Text) == false)
@@ -369,7 +369,7 @@ namespace MezaMachineMain.GUI
                         alarm.音ファイル = this.TextBoxMusicFile.Text;
                         break;
 
-                    case 音区分.MOVIE:
+                    case 音区分.動画:
 
                         // ムービー
                         if (this.ExistsMusicFile(this.TextBoxMovieFile.Text) == false)
@@ -446,7 +446,7 @@ namespace MezaMachineMain.GUI
                 // オブジェクトを切り替える
                 switch (this.ComboBox目覚まし選択.SelectedIndex)
                 {
-                    case (int)音区分.ALERM:
+                    case (int)音区分.アラーム:
 
                         // アラーム８種類から
                         this.PanelAlerm.Show();
@@ -455,9 +455,9 @@ namespace MezaMachineMain.GUI
                         break;
 
                     // RADIO and SILENCE share this case. Neither needs a sound or file panel.
-                    case (int)音区分.RADIO:
+                    case (int)音区分.ラジオ:
 
-                    case (int)音区分.SILENCE:
+                    case (int)音区分.通知のみ:
 
                         // ラジオ
                         this.PanelAlerm.Hide();
@@ -465,7 +465,7 @@ namespace MezaMachineMain.GUI
                         this.PanelMovie.Hide();
                         break;
 
-                    case (int)音区分.MUSIC:
+                    case (int)音区分.音楽:
 
                         // ミュージック
                         this.PanelAlerm.Hide();
@@ -473,7 +473,7 @@ namespace MezaMachineMain.GUI
                         this.PanelMovie.Hide();
                         break;
 
-                    case (int)音区分.MOVIE:
+                    case (int)音区分.動画:
 
                         // 動画
                         this.PanelAlerm.Hide();
@@ -488,7 +488,7 @@ namespace MezaMachineMain.GUI
 
                 // There is nothing to play in notice-only mode, so the play button is hidden for
                 // it.
-                this.ButtonPlay.Visible = this.ComboBox目覚まし選択.SelectedIndex != (int)音区分.SILENCE;
+                this.ButtonPlay.Visible = this.ComboBox目覚まし選択.SelectedIndex != (int)音区分.通知のみ;
             }
             catch (Exception ex)
             {
@@ -566,7 +566,7 @@ namespace MezaMachineMain.GUI
                             selectedData.土 = this.CheckBox土.Checked;
                             selectedData.音区分 = (int)type;
                             selectedData.音ファイル = 音ファイル;
-                            if (type == 音区分.MOVIE)
+                            if (type == 音区分.動画)
                             {
                                 // The full-screen flag is kept only for video. Every other type
                                 // stores false.
@@ -609,7 +609,7 @@ namespace MezaMachineMain.GUI
                             土 = this.CheckBox土.Checked,
                             音区分 = (int)type,
                             音ファイル = 音ファイル,
-                            動画を全画面表示 = type != 音区分.MOVIE ? false : this.CheckBox動画全画面.Checked,
+                            動画を全画面表示 = type != 音区分.動画 ? false : this.CheckBox動画全画面.Checked,
                             スヌーズ = this.CheckBoxスヌーズ.Checked,
                             スヌーズ中 = false,
                             スヌーズ済数 = 0,
@@ -657,7 +657,7 @@ namespace MezaMachineMain.GUI
             // The out values get defaults first, because the method can return false before
             // setting them.
             day = DateTime.Now;
-            type = 音区分.ALERM;
+            type = 音区分.アラーム;
             音ファイル = string.Empty;
             完了 = false;
 
@@ -709,36 +709,36 @@ namespace MezaMachineMain.GUI
 
             switch (this.ComboBox目覚まし選択.SelectedIndex)
             {
-                case (int)音区分.ALERM:
+                case (int)音区分.アラーム:
 
                     // アラーム８種類から
-                    type = 音区分.ALERM;
+                    type = 音区分.アラーム;
                     音ファイル = this.ComboBoxアラーム音選択.Text;
                     break;
 
-                case (int)音区分.RADIO:
+                case (int)音区分.ラジオ:
 
                     // ラジオ
-                    type = 音区分.RADIO;
+                    type = 音区分.ラジオ;
                     break;
 
-                case (int)音区分.MUSIC:
+                case (int)音区分.音楽:
 
                     // ミュージック
-                    type = 音区分.MUSIC;
+                    type = 音区分.音楽;
                     音ファイル = this.TextBoxMusicFile.Text;
                     break;
 
-                case (int)音区分.MOVIE:
+                case (int)音区分.動画:
 
                     // 動画
-                    type = 音区分.MOVIE;
+                    type = 音区分.動画;
                     音ファイル = this.TextBoxMovieFile.Text;
                     break;
 
-                case (int)音区分.SILENCE:
+                case (int)音区分.通知のみ:
 
-                    type = 音区分.SILENCE;
+                    type = 音区分.通知のみ;
                     break;
 
                 default:
@@ -747,7 +747,7 @@ namespace MezaMachineMain.GUI
             }
 
             // Radio and notice-only alarms save with an empty sound file.
-            if (type != 音区分.RADIO && type != 音区分.SILENCE)
+            if (type != 音区分.ラジオ && type != 音区分.通知のみ)
             {
                 // ファイル必須系
                 if (音ファイル == string.Empty)
@@ -755,7 +755,7 @@ namespace MezaMachineMain.GUI
                     (LabelMusic.Text + "を指定してください").MsgBoxInfo();
                     return false;
                 }
-                else if (type != 音区分.ALERM && File.Exists(音ファイル) == false)
+                else if (type != 音区分.アラーム && File.Exists(音ファイル) == false)
                 {
                     // ファイル存在しない
                     ("指定されたファイル" + 音ファイル + "は存在しません").MsgBoxInfo();

@@ -69,7 +69,7 @@ namespace MezaMachineMain.GUI
 			ApplicationSetting appSetting = Tool.ReadApplicationSetting();
 			userControlSound1.ChangeVolume(appSetting.Volume);
 
-			if (alarm.音区分 == (int)EnumAlermSound.Satellite && alarm.動画を全画面表示)
+			if (alarm.音区分 == (int)音区分.動画 && alarm.動画を全画面表示)
 			{
 				if (formPlayer == null || formPlayer.IsDisposed)
 				{
@@ -90,10 +90,10 @@ namespace MezaMachineMain.GUI
 				}
 			}
 
-			if (alarm.音区分 == (int)EnumAlermSound.AutoPlay)
+			if (alarm.音区分 == (int)音区分.通知のみ)
 				ButtonPlay.Hide();
 
-			if (alarm.音区分 == (int)EnumAlermSound.Satellite)
+			if (alarm.音区分 == (int)音区分.動画)
 				userControlSound1.Show();
 
 			// CloseFormPlayer sets this flag while the modal player is open, so after ShowDialog

@@ -50,7 +50,7 @@ namespace MezaMachineMain.GUI
             switch ((音区分)alarm.音区分)
             {
                 //メディア再生
-                case 音区分.内部ファイル:
+                case 音区分.アラーム:
 
                     string songFile = "";
 
@@ -78,11 +78,11 @@ namespace MezaMachineMain.GUI
 
                     this.Play(path, setting, play);
                     break;
-                case 音区分.インターネット:
+                case 音区分.ラジオ:
                     this.Play("https://radio-stream.nhk.jp/hls/live/2023229/nhkradiruakr1/master.m3u8", false, play);
                     break;
                 //メディア再生
-                case 音区分.外部ファイル:
+                case 音区分.音楽:
                     this.Play(alarm.音ファイル, false, play);
                     break;
                 case 音区分.動画:
