@@ -147,8 +147,11 @@ namespace MezaMachineMain.GUI
                     this.ShowNextWindow();
                 }
 
-                // 今日の名言を表示する
-                this.ShowSaying();
+                // 今日の名言を表示する（設定で表示する場合のみ）
+                if (Tool.ReadApplicationSetting().ShowSaying)
+                {
+                    this.ShowSaying();
+                }
 
                 // 最新Ver
                 new DownloadNewVersion().GetNewVersion(this);
