@@ -68,9 +68,9 @@ namespace MezaMachineMain.GUI
             {
                 // The files are read relative to the working directory, and a missing file throws
                 // here. The index is the day number minus one, covering days 1 to 31.
-                this.weekDayImageList.Add(Image.FromFile(string.Format(@"Contents\Image\Calender\GLAY\cal_glay_{0}.png", day)));
-                this.sundayImageList.Add(Image.FromFile(string.Format(@"Contents\Image\Calender\RED\cal_red_{0}.png", day)));
-                this.saturdayImageList.Add(Image.FromFile(string.Format(@"Contents\Image\Calender\BLUE\cal_blue_{0}.png", day)));
+                this.weekDayImageList.Add(Tool.ReadUnlockImage(string.Format(@"Contents\Image\Calender\GLAY\cal_glay_{0}.png", day)));
+                this.sundayImageList.Add(Tool.ReadUnlockImage(string.Format(@"Contents\Image\Calender\RED\cal_red_{0}.png", day)));
+                this.saturdayImageList.Add(Tool.ReadUnlockImage(string.Format(@"Contents\Image\Calender\BLUE\cal_blue_{0}.png", day)));
             }
 
             // NumeriUpDownの数字入力を有効にする

@@ -36,8 +36,8 @@ namespace MezaMachineMain.GUI
 		{
 			InitializeComponent();
 
-			imagePlay = Image.FromFile(@"Contents\Image\ShowAlarm\" + "Play.png");
-			imageStop = Image.FromFile(@"Contents\Image\ShowAlarm\" + "Stop.png");
+			imagePlay = Tool.ReadUnlockImage(@"Contents\Image\ShowAlarm\" + "Play.png");
+			imageStop = Tool.ReadUnlockImage(@"Contents\Image\ShowAlarm\" + "Stop.png");
 
 			alarm = _alarm;
 			playTest = _playTest;
