@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Xunit;
@@ -20,9 +21,21 @@ namespace MezaMachine.Tests
     {
         static TestBase()
         {
+            // xunitが作るAppDomainには入口のアセンブリが無い（Tool.GetCurrentDirectoryなどが使う）ため、
+            // このテストのアセンブリを一度実行して入口にする
+            if (Assembly.GetEntryAssembly() == null)
+            {
+                AppDomain.CurrentDomain.ExecuteAssembly(typeof(TestBase).Assembly.Location);
+            }
+
             // Const.SETTING_PATH_ROOT は Application.UserAppDataPath から作られ、Monoでは XDG_CONFIG_HOME の下になる
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "MezaMachine.Tests." + Guid.NewGuid().ToString("N")));
         }
+
+        /// <summary>
+        /// テスト中にエラーのメッセージボックスが出たら閉じて、テストを失敗にする
+        /// </summary>
+        private readonly ModalCloser errorBoxes = new ModalCloser(x => ModalCloser.IsMessageBox(x) && x.Text == "エラー");
 
         protected TestBase()
         {
@@ -54,6 +67,8 @@ namespace MezaMachine.Tests
             {
                 form.Dispose();
             }
+            this.errorBoxes.Dispose();
+            Assert.Empty(this.errorBoxes.Titles);
         }
 
         /// <summary>
@@ -111,6 +126,16 @@ namespace MezaMachine.Tests
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(20);
             }
+        }
+    }
+
+    /// <summary>
+    /// TestBaseが入口として実行する（何もしない）
+    /// </summary>
+    internal static class Program
+    {
+        private static void Main()
+        {
         }
     }
 
