@@ -78,7 +78,6 @@ namespace MezaMachineMain.GUI
             this.NumericUpDownVolume.Name = "NumericUpDownVolume";
             this.NumericUpDownVolume.Size = new System.Drawing.Size(60, 25);
             this.NumericUpDownVolume.TabIndex = 2;
-            this.NumericUpDownVolume.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // CheckBoxFadeInOut
             // 
@@ -129,7 +128,6 @@ namespace MezaMachineMain.GUI
             this.NumericUpDownAutoStopMinutes.Name = "NumericUpDownAutoStopMinutes";
             this.NumericUpDownAutoStopMinutes.Size = new System.Drawing.Size(60, 25);
             this.NumericUpDownAutoStopMinutes.TabIndex = 6;
-            this.NumericUpDownAutoStopMinutes.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NumericUpDownAutoStopMinutes.Value = new decimal(new int[] {
             1,
             0,
@@ -163,7 +161,6 @@ namespace MezaMachineMain.GUI
             this.NumericUpDownSnoozeInterval.Name = "NumericUpDownSnoozeInterval";
             this.NumericUpDownSnoozeInterval.Size = new System.Drawing.Size(60, 25);
             this.NumericUpDownSnoozeInterval.TabIndex = 8;
-            this.NumericUpDownSnoozeInterval.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NumericUpDownSnoozeInterval.Value = new decimal(new int[] {
             1,
             0,
@@ -197,7 +194,6 @@ namespace MezaMachineMain.GUI
             this.NumericUpDownSnoozeRepeat.Name = "NumericUpDownSnoozeRepeat";
             this.NumericUpDownSnoozeRepeat.Size = new System.Drawing.Size(60, 25);
             this.NumericUpDownSnoozeRepeat.TabIndex = 10;
-            this.NumericUpDownSnoozeRepeat.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NumericUpDownSnoozeRepeat.Value = new decimal(new int[] {
             1,
             0,
@@ -248,7 +244,6 @@ namespace MezaMachineMain.GUI
             this.NumericUpDownNotifyDiaryHour.Name = "NumericUpDownNotifyDiaryHour";
             this.NumericUpDownNotifyDiaryHour.Size = new System.Drawing.Size(60, 25);
             this.NumericUpDownNotifyDiaryHour.TabIndex = 14;
-            this.NumericUpDownNotifyDiaryHour.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // LabelNotifyDiaryHour
             // 
@@ -272,7 +267,6 @@ namespace MezaMachineMain.GUI
             this.NumericUpDownNotifyDiaryMinutes.Name = "NumericUpDownNotifyDiaryMinutes";
             this.NumericUpDownNotifyDiaryMinutes.Size = new System.Drawing.Size(60, 25);
             this.NumericUpDownNotifyDiaryMinutes.TabIndex = 16;
-            this.NumericUpDownNotifyDiaryMinutes.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // LabelNotifyDiaryMinutes
             // 
