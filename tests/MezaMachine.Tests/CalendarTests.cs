@@ -1,4 +1,4 @@
-using MezaMachineCore;
+﻿using MezaMachineCore;
 using MezaMachineCore.DB;
 using MezaMachineCore.DB.Entity;
 using MezaMachineMain.GUI;
@@ -29,6 +29,26 @@ namespace MezaMachine.Tests
                 var cell = Find<TableLayoutPanel>(form, "TableLayoutPanel1").Controls.OfType<UserControlCalender>().Single(x => x.nowDate == day);
                 Assert.Equal("09:30 歯医者", cell.Label1.Text);
                 Assert.Equal(day.DayOfWeek == DayOfWeek.Monday, cell.PictureBoxRepeat.Visible);
+            }
+        }
+
+        /// <summary>
+        /// 6行目の日も、その曜日の列に並ぶ（2026/08 の30日は日曜、31日は月曜）
+        /// </summary>
+        [Fact]
+        public void SixthRowDaysStandUnderTheirWeekday()
+        {
+            using (var form = new FormCalender(MEZA_MACHINE_PARAMETER.none))
+            {
+                form.Show();
+                Find<NumericUpDown>(form, "NumericUpDownYear").Value = 2026;
+                Find<NumericUpDown>(form, "NumericUpDownMonth").Value = 8;
+
+                var cells = Find<TableLayoutPanel>(form, "TableLayoutPanel1").Controls.OfType<UserControlCalender>().Where(x => x.Visible).ToList();
+                Func<int, int> left = day => cells.Single(x => x.nowDate == new DateTime(2026, 8, day)).Left;
+                Assert.Equal(left(23), left(30));
+                Assert.Equal(left(24), left(31));
+                form.Close();
             }
         }
 
