@@ -1,4 +1,4 @@
-﻿using MezaMachineCore;
+using MezaMachineCore;
 using MezaMachineCore.DB;
 using MezaMachineCore.DB.Entity;
 using MezaMachineMain.GUI;
