@@ -141,7 +141,17 @@ namespace MezaMachineCore
                             }
                             else
                             {
-                                snoozes[i].完了 = true;
+                                if (snoozes[i].繰り返し)
+                                {
+                                    // 繰り返しは完了にせず次回へ
+                                    snoozes[i].スヌーズ中 = false;
+                                    snoozes[i].日時 = GetRepeatNextDateTime(snoozes[i].日時, snoozes[i]);
+                                    snoozes[i].次回スヌーズ日時 = snoozes[i].日時;
+                                }
+                                else
+                                {
+                                    snoozes[i].完了 = true;
+                                }
                                 snoozes[i].最終更新日時 = DateTime.Now;
 
                                 if (通知できなかったスヌーズは無視)
@@ -340,7 +350,10 @@ namespace MezaMachineCore
             Image img;
             using (System.IO.FileStream fs = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
             {
-                img = Image.FromStream(fs);
+                // 画像は読み込んだストリームを使い続けるため、閉じないメモリー上の写しから作る
+                var ms = new System.IO.MemoryStream();
+                fs.CopyTo(ms);
+                img = Image.FromStream(ms);
             }
 
             return img;
@@ -392,8 +405,9 @@ namespace MezaMachineCore
         #region スヌーズ時間の変更
 
         /// <summary>
-        /// Reapplies the snooze settings to every open alarm with the スヌーズ flag, not only those
-        /// currently snoozing. With AutoStop off, that flag itself is cleared and stays cleared.
+        /// Reapplies the snooze settings to the open alarms with the スヌーズ flag that are snoozing
+        /// now; one that has not rung yet keeps its time. With AutoStop off, that flag itself is
+        /// cleared on every open alarm and stays cleared.
         /// </summary>
         public static void ChangeSnoozeTime(ApplicationSetting applicationSetting)
         {
@@ -411,7 +425,11 @@ namespace MezaMachineCore
 
                         if (applicationSetting.AutoStop)
                         {
-                            CalcSnoozeTime(applicationSetting, nowDateTime, ref alarm);
+                            // まだ鳴っていないアラームは計算しない
+                            if (alarm.スヌーズ中)
+                            {
+                                CalcSnoozeTime(applicationSetting, nowDateTime, ref alarm);
+                            }
                         }
                         else
                         {

@@ -40,11 +40,21 @@ namespace MezaMachine.Tests
         }
 
         /// <summary>
-        /// 時間が過ぎたアラーム：1回だけのものは完了に、繰り返しは取り残された分を返して次回へ。日記は対象外
+        /// 時間が過ぎたアラーム：1回だけのものは完了に、繰り返しは取り残された分を返して次回へ。日記は対象外。
+        /// 自動で止めない設定では、スヌーズ中の繰り返しも完了にせず次回へ
         /// </summary>
         [Fact]
         public void DueAlarmsAreCompletedOrMovedToTheirNextTime()
         {
+            var setting = Tool.ReadApplicationSetting();
+            setting.AutoStop = false;
+            Tool.WriteApplicationSetting(setting);
+            var snoozing = AddAlarm("毎日", DateTime.Now.AddMinutes(-3), x =>
+            {
+                x.繰り返し = x.日 = x.月 = x.火 = x.水 = x.木 = x.金 = x.土 = true;
+                x.スヌーズ中 = true;
+                x.次回スヌーズ日時 = DateTime.Now.AddMinutes(-1);
+            });
             DateTime today = DateTime.Today;
             var once = AddAlarm("一回", DateTime.Now.AddMinutes(-3));
             // 今日と同じ曜日だけ、7日前の0:00から
@@ -62,7 +72,7 @@ namespace MezaMachine.Tests
             AddAlarm("", today.AddDays(-1), x => { x.日記用 = true; x.日記内容 = "日記"; });
 
             // 更新しない呼び出しは何も変えない
-            Assert.Equal(3, Tool.GetNotNotifyAlarmAll(false, false).Count);
+            Assert.Equal(4, Tool.GetNotNotifyAlarmAll(false, false).Count);
             Assert.False(ReadAlarms().Single(x => x.ID == once.ID).完了);
 
             var notified = Tool.GetNotNotifyAlarmAll(true, false);
@@ -74,6 +84,10 @@ namespace MezaMachine.Tests
             var saved = ReadAlarms();
             Assert.True(saved.Single(x => x.ID == once.ID).完了);
             Assert.Equal(today.AddDays(7), saved.Single(x => x.ID == repeat.ID).日時);
+            var moved = saved.Single(x => x.ID == snoozing.ID);
+            Assert.False(moved.完了);
+            Assert.False(moved.スヌーズ中);
+            Assert.True(moved.日時 > DateTime.Now);
             Assert.Empty(Tool.GetNotNotifyAlarmAll(true, false));
         }
 

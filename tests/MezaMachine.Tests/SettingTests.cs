@@ -17,12 +17,13 @@ namespace MezaMachine.Tests
     public class SettingTests : TestBase
     {
         /// <summary>
-        /// 保存すると設定ファイルに書かれ、スヌーズ中のアラームは新しい間隔で計算し直される。キャンセルは何も書かない
+        /// 保存すると設定ファイルに書かれ、スヌーズ中のアラームは新しい間隔で計算し直される（まだ鳴っていないものはそのまま）。キャンセルは何も書かない
         /// </summary>
         [Fact]
         public void SavingWritesTheSettingsAndRetimesSnoozingAlarms()
         {
-            AddAlarm("起床", DateTime.Now.AddMinutes(-7).AddSeconds(-10), x => { x.スヌーズ = true; x.スヌーズ中 = true; x.スヌーズ済数 = 2; });
+            var snoozing = AddAlarm("起床", DateTime.Now.AddMinutes(-7).AddSeconds(-10), x => { x.スヌーズ = true; x.スヌーズ中 = true; x.スヌーズ済数 = 2; });
+            var tomorrow = AddAlarm("会議", DateTime.Now.AddDays(1), x => x.スヌーズ = true);
 
             using (var form = new FormSetting())
             {
@@ -42,10 +43,13 @@ namespace MezaMachine.Tests
             Assert.True(setting.NotifyDiary);
 
             // 7分経過、3分おき：3回目、次は 1 + 3 × 3 = 10分後
-            var alarm = ReadAlarms().Single();
+            var alarm = ReadAlarms().Single(x => x.ID == snoozing.ID);
             Assert.True(alarm.スヌーズ中);
             Assert.Equal(3, alarm.スヌーズ済数);
             Assert.Equal(alarm.日時.AddMinutes(10), alarm.次回スヌーズ日時);
+            var later = ReadAlarms().Single(x => x.ID == tomorrow.ID);
+            Assert.False(later.完了);
+            Assert.False(later.スヌーズ中);
 
             using (var form = new FormSetting())
             {
