@@ -171,14 +171,15 @@ namespace MezaMachineMain.GUI
         /// <param name="m"></param>
         protected override void WndProc(ref Message m)
         {
-            // The base handler runs first. WM_QUERYENDSESSION only sets a flag, so that
-            // FormClosing does not cancel while Windows is ending the session.
-            base.WndProc(ref m);
-
+            // WM_QUERYENDSESSION only sets a flag, so that FormClosing does not cancel while
+            // Windows is ending the session. It is set before the base handler, because that
+            // handler raises FormClosing for this message.
             if (m.Msg == WM_QUERYENDSESSION)
             {
                 this.systemShutdown = true;
             }
+
+            base.WndProc(ref m);
 
             // モニター状態変更通知であるかどうか調べる
             var NT = NativeMethods.NotifyMonitorStatus(m);

@@ -171,7 +171,7 @@ namespace MezaMachineMain.GUI
                 this.Cursor = Cursors.WaitCursor;
                 // A placeholder has no entry behind it, so this opens the full list for the day
                 // instead of an editor.
-                if (alarm3.残り表示用)
+                if (alarm3 != null && alarm3.残り表示用)
                 {
                     using (var f = new FormAlarmAll(this.nowDate))
                     {
@@ -197,8 +197,9 @@ namespace MezaMachineMain.GUI
         }
 
         /// <summary>
-        /// Diary entries open the diary form for this cell's day. Any other entry, and null, goes
-        /// to the alarm editor. The owner is notified only when the form returns OK.
+        /// Diary entries open the diary form for this cell's day. Any other entry goes to the
+        /// alarm editor, and an empty slot (null) to a new alarm on this cell's day. The owner is
+        /// notified only when the form returns OK.
         /// </summary>
         private void ShowEditWindow(ALARM alarm)
         {
@@ -209,7 +210,7 @@ namespace MezaMachineMain.GUI
             }
             else
             {
-                using (var f = new FormRegistAlerm(alarm, DayOfWeek.Sunday))
+                using (var f = alarm != null ? new FormRegistAlerm(alarm, DayOfWeek.Sunday) : new FormRegistAlerm(this.nowDate))
                 {
                     OkFlag = f.ShowDialog() == DialogResult.OK;
                 }

@@ -182,44 +182,40 @@ namespace MezaMachineMain.GUI
         }
         public async Task FadeIn(int maxVolume)
         {
-            await Task.Run(() =>
+            try
             {
-                try
+                // Steps one unit per second from the current level up to maxVolume inclusive.
+                // From 0 to 7 that is 8 steps, about 8 seconds. The waits are awaited on the UI
+                // thread, so they do not block the caller and the player is used from its own thread.
+                for (int i = (int)(this.axWindowsMediaPlayer1.settings.volume / 10); i <= maxVolume; i++)
                 {
-                    // Steps one unit per second from the current level up to maxVolume inclusive.
-                    // From 0 to 7 that is 8 steps, about 8 seconds. It runs on a task so the
-                    // sleeps do not block the caller.
-                    for (int i = (int)(this.axWindowsMediaPlayer1.settings.volume / 10); i <= maxVolume; i++)
-                    {
-                        System.Threading.Thread.Sleep(1000);
-                        this.ChangeVolume(i);
-                    }
+                    await Task.Delay(1000);
+                    // 待つ間に破棄されたら終わる
+                    if (this.IsDisposed) { return; }
+                    this.ChangeVolume(i);
                 }
-                catch (InvalidComObjectException) { }
-                catch (COMException) { }
-
-            });
+            }
+            catch (InvalidComObjectException) { }
+            catch (COMException) { }
         }
         public async Task FadeOut()
         {
-            await Task.Run(() =>
+            try
             {
-                try
+                // Steps down at two seconds per unit and then stops. From volume 70 that is 8
+                // steps, about 16 seconds.
+                for (int i = (int)this.axWindowsMediaPlayer1.settings.volume / 10; i >= 0; i--)
                 {
-                    // Steps down at two seconds per unit and then stops. From volume 70 that is 8
-                    // steps, about 16 seconds.
-                    for (int i = (int)this.axWindowsMediaPlayer1.settings.volume / 10; i >= 0; i--)
-                    {
-                        System.Threading.Thread.Sleep(2000);
-                        this.ChangeVolume(i);
-                    }
-
-                    this.Stop();
+                    await Task.Delay(2000);
+                    // 待つ間に破棄されたら終わる
+                    if (this.IsDisposed) { return; }
+                    this.ChangeVolume(i);
                 }
-                catch (InvalidComObjectException) { }
-                catch (COMException) { }
 
-            });
+                this.Stop();
+            }
+            catch (InvalidComObjectException) { }
+            catch (COMException) { }
         }
 
         public event EventHandler FadeOutEvent;
@@ -242,6 +238,8 @@ namespace MezaMachineMain.GUI
                     if (this.axWindowsMediaPlayer1.settings.volume == 0)
                     {
                         await this.FadeIn(appSetting.Volume);
+                        // フェードイン中に破棄されたらタイマーを動かさない
+                        if (this.IsDisposed) { return; }
                     }
 
                     this.TimerFadeOut.Enabled = true;

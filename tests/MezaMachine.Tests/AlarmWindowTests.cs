@@ -3,6 +3,7 @@ using MezaMachineMain.GUI;
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -65,6 +66,25 @@ namespace MezaMachine.Tests
                 button.PerformClick();
                 Assert.Equal("playing", player.PlayState);
             }
+        }
+
+        /// <summary>
+        /// フェードの途中でアラーム画面が閉じられても、フェードは例外なく終わる
+        /// </summary>
+        [Fact]
+        public void FadesEndQuietlyWhenTheAlarmWindowIsClosed()
+        {
+            Task fadeIn;
+            Task fadeOut;
+            using (var form = new FormShowAlerm(AddAlarm("起床", DateTime.Now), false))
+            {
+                form.Show();
+                fadeIn = form.userControlSound1.FadeIn(7);
+                fadeOut = form.userControlSound1.FadeOut();
+            }
+            WaitUntil(() => fadeIn.IsCompleted && fadeOut.IsCompleted);
+            Assert.Equal(TaskStatus.RanToCompletion, fadeIn.Status);
+            Assert.Equal(TaskStatus.RanToCompletion, fadeOut.Status);
         }
 
         /// <summary>

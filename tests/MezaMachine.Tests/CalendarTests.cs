@@ -5,6 +5,7 @@ using MezaMachineMain.GUI;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -53,7 +54,7 @@ namespace MezaMachine.Tests
         }
 
         /// <summary>
-        /// 4件以上ある日は2件と「残りN件」、3件なら3件とも表示
+        /// 4件以上ある日は2件と「残りN件」、3件なら3件とも表示。空いた枠をクリックすると、その日の新規登録が開く
         /// </summary>
         [Fact]
         public void DayCellShowsTwoEntriesAndTheRestAsACount()
@@ -75,6 +76,15 @@ namespace MezaMachine.Tests
 
                 cell.SetAllAlarm(new List<ALARM>(), alarms, true, day);
                 Assert.Equal(new[] { "06:00 C", "08:00 A", "08:00 B" }, new[] { cell.Label1.Text, cell.Label2.Text, cell.Label3.Text });
+
+                DateTime? opened = null;
+                cell.nowDate = day;
+                cell.SetAllAlarm(diary, new List<ALARM>(), false, day);
+                using (new ModalCloser(x => x is FormRegistAlerm, inspect: x => opened = Find<DateTimePicker>(x, "DateTimePicker日付").Value))
+                {
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cell.Label3, new object[] { EventArgs.Empty });
+                }
+                Assert.Equal(day.AddHours(12), opened);
             }
         }
 
