@@ -8,7 +8,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static MezaMachineCore.DB.Entity.ALARM;
 
 namespace MezaMachineMain.GUI
 {
@@ -118,28 +117,28 @@ namespace MezaMachineMain.GUI
 				// it is still running.
 				TimerShowDiary.Enabled = false;
 
-				using (DBTool DB = new DBTool(DBTool.CreateConnection()))
+				using (DBTool db = new DBTool(DBTool.CreateConnection()))
 				{
-					List<ALARM> aList = DB.ALARM.AsNoTracking().Where(x => x.日記用 == true).ToList();
-					if (aList.Count > 0)
+					List<ALARM> diaryList = db.ALARM.AsNoTracking().Where(x => x.日記用 == true).ToList();
+					if (diaryList.Count > 0)
 					{
 						// IDs are sampled in 1..max and retried until one matches a diary row, so
 						// gaps in the ID sequence only cost extra draws; the loop ends because the
 						// row holding max always exists.
-						int max = aList.Max(x => x.ID);
-						ALARM a;
+						int max = diaryList.Max(x => x.ID);
+						ALARM diary;
 						do
 						{
 							int random = Tool.GetRandomInt(1, max);
-							a = aList.Where(x => x.ID == random).FirstOrDefault();
-						} while (a == null);
+							diary = diaryList.Where(x => x.ID == random).FirstOrDefault();
+						} while (diary == null);
 
-						LabelDiaryDate.Text = a.日時.ToString("yyyy年MM月dd日の日記");
-						TextBoxDiary.Text = a.日記内容;
+						LabelDiaryDate.Text = diary.日時.ToString("yyyy年MM月dd日の日記");
+						TextBoxDiary.Text = diary.日記内容;
 						Tool.SelectFirst(TextBoxDiary);
 
 						// 日記画像
-						string path = Tool.GetDiaryImagePath(a);
+						string path = Tool.GetDiaryImagePath(diary);
 						if (path != "")
 							Tool.SetPictureBoxImage(PictureBoxImage, path);
 						// 表示
@@ -243,50 +242,50 @@ namespace MezaMachineMain.GUI
 				{
 					ApplicationSetting appSetting = Tool.ReadApplicationSetting();
 
-					using (DBTool DB = new DBTool(DBTool.CreateConnection()))
+					using (DBTool db = new DBTool(DBTool.CreateConnection()))
 					{
 						// The row is read again with tracking so that SaveChanges writes the
 						// changes; the field alarm is not updated.
-						ALARM a = DB.ALARM.Where(x => x.ID == alarm.ID).First();
-						bool spouzitiEnd = false;
+						ALARM dbAlarm = db.ALARM.Where(x => x.ID == alarm.ID).First();
+						bool snoozeEnd = false;
 						// Once the snooze count reaches the SnoozeRepeat setting, the user is not
 						// asked again and the alarm is ended.
-						if (a.スヌーズ済数 >= appSetting.SnoozeRepeat)
+						if (dbAlarm.スヌーズ済数 >= appSetting.SnoozeRepeat)
 						{
-							spouzitiEnd = true;
+							snoozeEnd = true;
 						}
 						else
 						{
 							if (ExtensionMethod.MsgBoxYesNo("この画面を閉じた後、再びスヌーズしますか？") == DialogResult.Yes)
 							{
-								a.スヌーズ中 = true;
-								Tool.CalcSnoozeTime(appSetting, DateTime.Now, ref a);
+								dbAlarm.スヌーズ中 = true;
+								Tool.CalcSnoozeTime(appSetting, DateTime.Now, ref dbAlarm);
 							}
 							else
 							{
-								spouzitiEnd = true;
+								snoozeEnd = true;
 							}
 						}
-						if (spouzitiEnd)
+						if (snoozeEnd)
 						{
-							a.スヌーズ中 = false;
-							if (a.繰り返し)
+							dbAlarm.スヌーズ中 = false;
+							if (dbAlarm.繰り返し)
 							{
 								// A repeating alarm moves to its next time with the snooze count
 								// reset; a one-off alarm is marked done.
-								DateTime next = Tool.GetRepeatNextDateTime(a.日時, a);
-								a.スヌーズ済数 = 0;
-								a.日時 = next;
-								a.次回スヌーズ日時 = next;
+								DateTime next = Tool.GetRepeatNextDateTime(dbAlarm.日時, dbAlarm);
+								dbAlarm.スヌーズ済数 = 0;
+								dbAlarm.日時 = next;
+								dbAlarm.次回スヌーズ日時 = next;
 							}
 							else
 							{
-								a.完了 = true;
+								dbAlarm.完了 = true;
 							}
-							a.最終更新日時 = DateTime.Now;
+							dbAlarm.最終更新日時 = DateTime.Now;
 						}
 
-						DB.SaveChanges();
+						db.SaveChanges();
 					}
 				}
 
