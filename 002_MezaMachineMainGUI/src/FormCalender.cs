@@ -92,16 +92,16 @@ namespace MezaMachineMain.GUI
             this.NumericUpDownYear.Value = now.Year;
             this.NumericUpDownMonth.Value = now.Month;
             this.CreateCalender();
-            Dictionary<Label, DayOfWeek> List = new Dictionary<Label, DayOfWeek>();
-            List.Add(this.Label日, DayOfWeek.Sunday);
-            List.Add(this.Label月, DayOfWeek.Monday);
-            List.Add(this.Label火, DayOfWeek.Tuesday);
-            List.Add(this.Label水, DayOfWeek.Wednesday);
-            List.Add(this.Label木, DayOfWeek.Thursday);
-            List.Add(this.Label金, DayOfWeek.Friday);
-            List.Add(this.Label土, DayOfWeek.Saturday);
+            Dictionary<Label, DayOfWeek> dayOfWeekLabels = new Dictionary<Label, DayOfWeek>();
+            dayOfWeekLabels.Add(this.Label日, DayOfWeek.Sunday);
+            dayOfWeekLabels.Add(this.Label月, DayOfWeek.Monday);
+            dayOfWeekLabels.Add(this.Label火, DayOfWeek.Tuesday);
+            dayOfWeekLabels.Add(this.Label水, DayOfWeek.Wednesday);
+            dayOfWeekLabels.Add(this.Label木, DayOfWeek.Thursday);
+            dayOfWeekLabels.Add(this.Label金, DayOfWeek.Friday);
+            dayOfWeekLabels.Add(this.Label土, DayOfWeek.Saturday);
             // イベント追加
-            foreach (KeyValuePair<Label, DayOfWeek> keyValue in List)
+            foreach (KeyValuePair<Label, DayOfWeek> keyValue in dayOfWeekLabels)
             {
                 keyValue.Key.Tag = keyValue.Value;
                 ToolTip1.SetToolTip(keyValue.Key, Tool.JapaneseDayOfWeek(keyValue.Value) + "曜日の繰り返しのアラーム登録");
@@ -182,16 +182,16 @@ namespace MezaMachineMain.GUI
             base.WndProc(ref m);
 
             // モニター状態変更通知であるかどうか調べる
-            var NT = NativeMethods.NotifyMonitorStatus(m);
+            var statusType = NativeMethods.NotifyMonitorStatus(m);
 
-            if (NT == NativeMethods.MONITOR_STATUS_TYPE.None)
+            if (statusType == NativeMethods.MONITOR_STATUS_TYPE.None)
             {
                 // モニター状態変更通知ではないので処理しない
                 return;
             }
 
             // モニター状態変更通知の場合
-            this.monitorStatusType = NT;
+            this.monitorStatusType = statusType;
         }
 
         /// <summary>
@@ -262,10 +262,10 @@ namespace MezaMachineMain.GUI
                         this.userControlCalenders[controlIndex].Show();
                         switch (cellIndex)
                         {
-                            case 0:
+                            case (int)DayOfWeek.Sunday:
                                 this.userControlCalenders[controlIndex].PictureBoxDay.Image = this.sundayImageList[firstDate.Day - 1];
                                 break;
-                            case 6:
+                            case (int)DayOfWeek.Saturday:
                                 this.userControlCalenders[controlIndex].PictureBoxDay.Image = this.saturdayImageList[firstDate.Day - 1];
                                 break;
                         }
