@@ -79,20 +79,20 @@ namespace MezaMachineMain.GUI
 
             // Dates are compared as formatted day strings, so the time of day is ignored. Only the
             // first matching diary entry is shown.
-            List<ALARM> Diary = diaryData.Where(x => x.日時.ToString("yyyy/MM/dd") == targetDate.ToString("yyyy/MM/dd")).ToList();
-            if (Diary.Count > 0)
+            List<ALARM> diaries = diaryData.Where(x => x.日時.ToString("yyyy/MM/dd") == targetDate.ToString("yyyy/MM/dd")).ToList();
+            if (diaries.Count > 0)
             {
-                DispAlarm.Add(Diary[0]);
+                DispAlarm.Add(diaries[0]);
             }
 
-            List<ALARM> alarm = alarmData
+            List<ALARM> alarms = alarmData
                                 .Where(x => x.日時.ToString("yyyy/MM/dd") == targetDate.ToString("yyyy/MM/dd"))
                                 .OrderBy(x => x.日時)
                                 .ThenBy(x => x.件名)
                                 .ToList();
-            if (alarm.Count > 0)
+            if (alarms.Count > 0)
             {
-                foreach (var al in alarm)
+                foreach (var al in alarms)
                 {
                     DispAlarm.Add(al);
                 }
