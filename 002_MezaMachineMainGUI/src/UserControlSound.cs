@@ -100,7 +100,7 @@ namespace MezaMachineMain.GUI
 
                 if (setting == false)
                 {
-                    //フェードインoutef
+                    //フェードインアウト
                     if (appSetting.FadeInOut)
                     {
                         // Volume drops to 0 before the URL is set, so playback starts silent and
@@ -131,7 +131,7 @@ namespace MezaMachineMain.GUI
 
                 if (setting == false)
                 {
-                    //フェードインoutef
+                    //フェードインアウト
                     if (appSetting.FadeInOut)
                     {
                         // Fade-in starts after playback begins. Because this method is async void,
@@ -174,7 +174,7 @@ namespace MezaMachineMain.GUI
         {
             try
             {
-                this.axWindowsMediaPlayer1.settings.volume = (int)(newValue * 10);
+                this.axWindowsMediaPlayer1.settings.volume = newValue * 10;
             }
             catch (InvalidComObjectException) { }
             catch (COMException) { }
@@ -187,7 +187,7 @@ namespace MezaMachineMain.GUI
                 // Steps one unit per second from the current level up to maxVolume inclusive.
                 // From 0 to 7 that is 8 steps, about 8 seconds. The waits are awaited on the UI
                 // thread, so they do not block the caller and the player is used from its own thread.
-                for (int i = (int)(this.axWindowsMediaPlayer1.settings.volume / 10); i <= maxVolume; i++)
+                for (int i = this.axWindowsMediaPlayer1.settings.volume / 10; i <= maxVolume; i++)
                 {
                     await Task.Delay(1000);
                     // 待つ間に破棄されたら終わる
@@ -204,7 +204,7 @@ namespace MezaMachineMain.GUI
             {
                 // Steps down at two seconds per unit and then stops. From volume 70 that is 8
                 // steps, about 16 seconds.
-                for (int i = (int)this.axWindowsMediaPlayer1.settings.volume / 10; i >= 0; i--)
+                for (int i = this.axWindowsMediaPlayer1.settings.volume / 10; i >= 0; i--)
                 {
                     await Task.Delay(2000);
                     // 待つ間に破棄されたら終わる
