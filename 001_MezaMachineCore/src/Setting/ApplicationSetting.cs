@@ -7,21 +7,21 @@ namespace MezaMachineCore.Setting
     {
         public int Volume
         {
-            get { return _value; }
+            get { return _volume; }
             set
             {
                 // Out-of-range values reset to 5 instead of being clamped: 11 becomes 5, not 10.
                 if (value >= 0 && value <= 10)
                 {
-                    _value = value;
+                    _volume = value;
                 }
                 else
                 {
-                    _value = 5;
+                    _volume = 5;
                 }
             }
         }
-        private int _value = 5;
+        private int _volume = 5;
 
         public bool FadeInOut { get; set; } = true;
         public bool AutoStop { get; set; } = true;
