@@ -146,9 +146,9 @@ CREATE TABLE IF NOT EXISTS NOTIFY_DIARY_HISTORY
                     // wraps the list, so earlier statements stay applied.
                     try
                         {
-                        using (SQLiteCommand Command = new SQLiteCommand(sql, connection))
+                        using (SQLiteCommand command = new SQLiteCommand(sql, connection))
                         {
-                            Command.ExecuteNonQuery();
+                            command.ExecuteNonQuery();
                         }
                     }
                     catch (Exception e)
@@ -167,12 +167,12 @@ CREATE TABLE IF NOT EXISTS NOTIFY_DIARY_HISTORY
             DataTable table = new DataTable();
 
 
-            using (SQLiteConnection SQLite = new SQLiteConnection(CreateConnectionString()))
+            using (SQLiteConnection connection = new SQLiteConnection(CreateConnectionString()))
             {
-                using (SQLiteDataAdapter Command = new SQLiteDataAdapter(sql, SQLite))
+                using (SQLiteDataAdapter adapter = new SQLiteDataAdapter(sql, connection))
                 {
                     // Fill opens and closes the connection itself when it is closed.
-                    Command.Fill(table);
+                    adapter.Fill(table);
                 }
             }
 
