@@ -185,7 +185,7 @@ namespace MezaMachineCore
             }
 
             // Newest time first, and subject breaks ties.
-            return allAlarm.OrderByDescending(x => { return x.日時; }).ThenBy(x => { return x.件名; }).ToList();
+            return allAlarm.OrderByDescending(x => x.日時).ThenBy(x => x.件名).ToList();
         }
 
         #endregion
@@ -803,8 +803,8 @@ namespace MezaMachineCore
         public static void StartMainExe(MEZA_MACHINE_PARAMETER param = MEZA_MACHINE_PARAMETER.none, int ALARM_ID = 0)
         {
             // Does nothing if Main is already running, so a second call cannot start a duplicate.
-            var CheckProcesses = System.Diagnostics.Process.GetProcessesByName("MezaMachineMain");
-            if (CheckProcesses.Length > 0)
+            var processes = System.Diagnostics.Process.GetProcessesByName("MezaMachineMain");
+            if (processes.Length > 0)
             {
                 return;
             }
