@@ -454,7 +454,7 @@ namespace MezaMachineMain.GUI
                         this.PanelMovie.Hide();
                         break;
 
-                    // RADIO and SILENCE share this case. Neither needs a sound or file panel.
+                    // ラジオ and 通知のみ share this case. Neither needs a sound or file panel.
                     case (int)音区分.ラジオ:
 
                     case (int)音区分.通知のみ:
